@@ -16,7 +16,7 @@ namespace EffectiveCapacityReport
             EffectiveCapacity ec = new EffectiveCapacity();
             ReservoirCapacity rc = new ReservoirCapacity();
             LossesByDivision ld = new LossesByDivision();
-            LossByMonth lxm = new LossByMonth();
+            LossByMonth lm = new LossByMonth();
 
             LayoutRoot.Children.Add(ec);
             Grid.SetRow(ec, 1);
@@ -31,9 +31,9 @@ namespace EffectiveCapacityReport
             Grid.SetColumn(ld, 0);
 
             // Monthly losses sits bottom right; clicking it opens the enlarged copy.
-            LayoutRoot.Children.Add(lxm);
-            Grid.SetRow(lxm, 2);
-            Grid.SetColumn(lxm, 1);
+            LayoutRoot.Children.Add(lm);
+            Grid.SetRow(lm, 2);
+            Grid.SetColumn(lm, 1);
         }
     }
 }
