@@ -45,9 +45,7 @@ namespace EffectiveCapacityReport
             LossByMonth lm = new LossByMonth();
             // The copy from the constructor already has the red and yellow markers, so only labels
             // are switched on here.
-            List<DataSeries> ldls = lm.testChart.DefaultView.ChartArea.DataSeries.ToList();
-
-            foreach (DataSeries ds in ldls)
+            foreach (DataSeries ds in lm.testChart.DefaultView.ChartArea.DataSeries)
             {
                 ds.Definition.ShowItemLabels = true;
             }
